@@ -1,8 +1,9 @@
 /*
  * Value converters used by XAML bindings to turn settings and state into layout values: grid
- * lengths, margins, a popup minimum width, a gradient brush and stop/reload button visibility.
- * Each checks the count and types of its inputs and falls back to a neutral result (Auto length,
- * zero margin, width 100, collapsed) when they do not match. Because of this fallback, a binding
+ * lengths, margins, a popup minimum width, a gradient brush, stop/reload button visibility, zoom
+ * button state and a line of the top title. Each checks the count and types of its inputs and
+ * falls back to a neutral result (Auto length, zero margin, width 100, collapsed, disabled, empty
+ * text) when they do not match. Because of this fallback, a binding
  * whose sources have not resolved yet still yields a usable value. All of them work one way only,
  * and ConvertBack throws.
  */
@@ -318,6 +319,64 @@ namespace DalbeTec
             return visible;
         }
         public object[] ConvertBack(object value, Type[] targetTypes, object parameter, CultureInfo culture)
+        {
+            throw new NotImplementedException();
+        }
+    }
+
+    /// <summary>
+    /// Retourne si un bouton de zoom est actif selon le zoom de la page.
+    /// </summary>
+    public class ZoomButtonEnabledConverter : IValueConverter
+    {
+        /// <summary>
+        /// value is the zoom in percent. Parameter "I" asks for the zoom-in button, enabled below
+        /// 500, and "O" for the zoom-out button, enabled above 25. Anything else gives disabled.
+        /// </summary>
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            if (value != null && value is int && parameter != null && parameter is string)
+            {
+                if ((string)parameter == "I") // zoom in
+                {
+                    return (int)value < 500;
+                }
+                else if ((string)parameter == "O") // zoom out
+                {
+                    return (int)value > 25;
+                }
+            }
+            return false;
+        }
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            throw new NotImplementedException();
+        }
+    }
+
+    /// <summary>
+    /// Retourne une ligne du titre selon le numéro donné en paramètre.
+    /// </summary>
+    public class TopTitleSingleLineConverter : IValueConverter
+    {
+        /// <summary>
+        /// value is the title, whose lines are split at each line break. Parameter 1 gives the
+        /// first line and 2 the second; a line the title lacks gives an empty text.
+        /// </summary>
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            if (value != null && value is string && parameter != null && parameter is int)
+            {
+                string[] lines = ((string)value).Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
+                int line = (int)parameter;
+                if (line >= 1 && line <= lines.Length)
+                {
+                    return lines[line - 1];
+                }
+            }
+            return string.Empty;
+        }
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
             throw new NotImplementedException();
         }

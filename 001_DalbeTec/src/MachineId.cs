@@ -107,7 +107,7 @@ namespace DalbeTec
         }
     }
 
-    internal static class MyMD5
+    public static class MyMD5
     {
         public static string GetMd5Hash(string input)
         {

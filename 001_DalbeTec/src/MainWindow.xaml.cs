@@ -15,7 +15,6 @@ using System.Windows.Input;
 using System.Windows.Threading;
 using System.Xml;
 using Microsoft.Win32;
-using Microsoft.WindowsAPICodePack.Net;
 using System.Xml.Serialization;
 using System.Windows.Data;
 using System.ComponentModel;
@@ -674,7 +673,7 @@ namespace DalbeTec
         {
             if (e.IsMainFrame)
             {
-                if (!mainDispatcherTimer.IsEnabled && (e.ErrorCode == NavigationError.InternetDisconnected || e.ErrorCode == NavigationError.NameNotResolved))
+                if (!mainDispatcherTimer.IsEnabled && (e.ErrorCode == NetError.INTERNET_DISCONNECTED || e.ErrorCode == NetError.NAME_NOT_RESOLVED))
                 {
                     ShowMessage(Properties.Settings.Default.OutOfOrderMessageImageSource, Properties.Settings.Default.OutOfOrderMessage,
                         false, "", false, false, 0, false, true);
@@ -694,12 +693,12 @@ namespace DalbeTec
                         dispatcherTimer.Start();
                     }
                 }
-                else if (e.ErrorCode == NavigationError.NameNotResolved)
+                else if (e.ErrorCode == NetError.NAME_NOT_RESOLVED)
                 {
                     ShowMessage(Properties.Settings.Default.WarningMessageImageSource, "WebsiteNotFoundMessageLanguage",
                         true, "", false, false, 3, false, true);
                 }
-                else if (e.ErrorCode == NavigationError.Aborted)
+                else if (e.ErrorCode == NetError.ABORTED)
                 {
                     // There's no proper API to determine blocked urls, or aborted navigation requests
                     // This work around works but can trigger a false positive (if the aborted resource is not a navigation request)
@@ -1086,7 +1085,7 @@ namespace DalbeTec
             }
         }
 
-        private void WriteToLog(string logEntry)
+        public void WriteToLog(string logEntry)
         {
             logEntry = DateTime.Now.ToString("dd-MMM-yyyy HH:mm:ss") + " " + logEntry + Environment.NewLine;
 

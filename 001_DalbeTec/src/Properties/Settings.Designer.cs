@@ -1044,5 +1044,89 @@ namespace DalbeTec.Properties {
                 this["SideButton107TextLanguage5"] = value;
             }
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("/Resources/Blocked.png")]
+        public string BlockedMessageImageSource {
+            get {
+                return ((string)(this["BlockedMessageImageSource"]));
+            }
+            set {
+                this["BlockedMessageImageSource"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("/Resources/Warning.png")]
+        public string WarningMessageImageSource {
+            get {
+                return ((string)(this["WarningMessageImageSource"]));
+            }
+            set {
+                this["WarningMessageImageSource"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("/Resources/Resetting.png")]
+        public string ResettingMessageImageSource {
+            get {
+                return ((string)(this["ResettingMessageImageSource"]));
+            }
+            set {
+                this["ResettingMessageImageSource"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("/Resources/OutOfOrder.png")]
+        public string OutOfOrderMessageImageSource {
+            get {
+                return ((string)(this["OutOfOrderMessageImageSource"]));
+            }
+            set {
+                this["OutOfOrderMessageImageSource"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Sorry, this kiosk is out of order.")]
+        public string OutOfOrderMessage {
+            get {
+                return ((string)(this["OutOfOrderMessage"]));
+            }
+            set {
+                this["OutOfOrderMessage"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool KeyboardButtonsDisplayed {
+            get {
+                return ((bool)(this["KeyboardButtonsDisplayed"]));
+            }
+            set {
+                this["KeyboardButtonsDisplayed"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool PrintingDisabled {
+            get {
+                return ((bool)(this["PrintingDisabled"]));
+            }
+            set {
+                this["PrintingDisabled"] = value;
+            }
+        }
     }
 }
