@@ -521,6 +521,7 @@ namespace DalbeTec
 
         private void LanguagesListBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            (Application.Current as App).CurrentLanguage = languagesListBox.SelectedIndex;
             if ((Application.Current as App).CurrentLanguage < 0)
             {
                 return;

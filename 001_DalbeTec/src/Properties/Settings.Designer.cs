@@ -1128,5 +1128,2849 @@ namespace DalbeTec.Properties {
                 this["PrintingDisabled"] = value;
             }
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("English")]
+        public string LanguageNameLanguage1 {
+            get {
+                return ((string)(this["LanguageNameLanguage1"]));
+            }
+            set {
+                this["LanguageNameLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Français")]
+        public string LanguageNameLanguage2 {
+            get {
+                return ((string)(this["LanguageNameLanguage2"]));
+            }
+            set {
+                this["LanguageNameLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton1TextLanguage1 {
+            get {
+                return ((string)(this["BrowserCustomButton1TextLanguage1"]));
+            }
+            set {
+                this["BrowserCustomButton1TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton1TextLanguage2 {
+            get {
+                return ((string)(this["BrowserCustomButton1TextLanguage2"]));
+            }
+            set {
+                this["BrowserCustomButton1TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton1TextLanguage3 {
+            get {
+                return ((string)(this["BrowserCustomButton1TextLanguage3"]));
+            }
+            set {
+                this["BrowserCustomButton1TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton1TextLanguage4 {
+            get {
+                return ((string)(this["BrowserCustomButton1TextLanguage4"]));
+            }
+            set {
+                this["BrowserCustomButton1TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton1TextLanguage5 {
+            get {
+                return ((string)(this["BrowserCustomButton1TextLanguage5"]));
+            }
+            set {
+                this["BrowserCustomButton1TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton2TextLanguage1 {
+            get {
+                return ((string)(this["BrowserCustomButton2TextLanguage1"]));
+            }
+            set {
+                this["BrowserCustomButton2TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton2TextLanguage2 {
+            get {
+                return ((string)(this["BrowserCustomButton2TextLanguage2"]));
+            }
+            set {
+                this["BrowserCustomButton2TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton2TextLanguage3 {
+            get {
+                return ((string)(this["BrowserCustomButton2TextLanguage3"]));
+            }
+            set {
+                this["BrowserCustomButton2TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton2TextLanguage4 {
+            get {
+                return ((string)(this["BrowserCustomButton2TextLanguage4"]));
+            }
+            set {
+                this["BrowserCustomButton2TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton2TextLanguage5 {
+            get {
+                return ((string)(this["BrowserCustomButton2TextLanguage5"]));
+            }
+            set {
+                this["BrowserCustomButton2TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton3TextLanguage1 {
+            get {
+                return ((string)(this["BrowserCustomButton3TextLanguage1"]));
+            }
+            set {
+                this["BrowserCustomButton3TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton3TextLanguage2 {
+            get {
+                return ((string)(this["BrowserCustomButton3TextLanguage2"]));
+            }
+            set {
+                this["BrowserCustomButton3TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton3TextLanguage3 {
+            get {
+                return ((string)(this["BrowserCustomButton3TextLanguage3"]));
+            }
+            set {
+                this["BrowserCustomButton3TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton3TextLanguage4 {
+            get {
+                return ((string)(this["BrowserCustomButton3TextLanguage4"]));
+            }
+            set {
+                this["BrowserCustomButton3TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton3TextLanguage5 {
+            get {
+                return ((string)(this["BrowserCustomButton3TextLanguage5"]));
+            }
+            set {
+                this["BrowserCustomButton3TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton4TextLanguage1 {
+            get {
+                return ((string)(this["BrowserCustomButton4TextLanguage1"]));
+            }
+            set {
+                this["BrowserCustomButton4TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton4TextLanguage2 {
+            get {
+                return ((string)(this["BrowserCustomButton4TextLanguage2"]));
+            }
+            set {
+                this["BrowserCustomButton4TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton4TextLanguage3 {
+            get {
+                return ((string)(this["BrowserCustomButton4TextLanguage3"]));
+            }
+            set {
+                this["BrowserCustomButton4TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton4TextLanguage4 {
+            get {
+                return ((string)(this["BrowserCustomButton4TextLanguage4"]));
+            }
+            set {
+                this["BrowserCustomButton4TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton4TextLanguage5 {
+            get {
+                return ((string)(this["BrowserCustomButton4TextLanguage5"]));
+            }
+            set {
+                this["BrowserCustomButton4TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton5TextLanguage1 {
+            get {
+                return ((string)(this["BrowserCustomButton5TextLanguage1"]));
+            }
+            set {
+                this["BrowserCustomButton5TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton5TextLanguage2 {
+            get {
+                return ((string)(this["BrowserCustomButton5TextLanguage2"]));
+            }
+            set {
+                this["BrowserCustomButton5TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton5TextLanguage3 {
+            get {
+                return ((string)(this["BrowserCustomButton5TextLanguage3"]));
+            }
+            set {
+                this["BrowserCustomButton5TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton5TextLanguage4 {
+            get {
+                return ((string)(this["BrowserCustomButton5TextLanguage4"]));
+            }
+            set {
+                this["BrowserCustomButton5TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton5TextLanguage5 {
+            get {
+                return ((string)(this["BrowserCustomButton5TextLanguage5"]));
+            }
+            set {
+                this["BrowserCustomButton5TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton6TextLanguage1 {
+            get {
+                return ((string)(this["BrowserCustomButton6TextLanguage1"]));
+            }
+            set {
+                this["BrowserCustomButton6TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton6TextLanguage2 {
+            get {
+                return ((string)(this["BrowserCustomButton6TextLanguage2"]));
+            }
+            set {
+                this["BrowserCustomButton6TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton6TextLanguage3 {
+            get {
+                return ((string)(this["BrowserCustomButton6TextLanguage3"]));
+            }
+            set {
+                this["BrowserCustomButton6TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton6TextLanguage4 {
+            get {
+                return ((string)(this["BrowserCustomButton6TextLanguage4"]));
+            }
+            set {
+                this["BrowserCustomButton6TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton6TextLanguage5 {
+            get {
+                return ((string)(this["BrowserCustomButton6TextLanguage5"]));
+            }
+            set {
+                this["BrowserCustomButton6TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton7TextLanguage1 {
+            get {
+                return ((string)(this["BrowserCustomButton7TextLanguage1"]));
+            }
+            set {
+                this["BrowserCustomButton7TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton7TextLanguage2 {
+            get {
+                return ((string)(this["BrowserCustomButton7TextLanguage2"]));
+            }
+            set {
+                this["BrowserCustomButton7TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton7TextLanguage3 {
+            get {
+                return ((string)(this["BrowserCustomButton7TextLanguage3"]));
+            }
+            set {
+                this["BrowserCustomButton7TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton7TextLanguage4 {
+            get {
+                return ((string)(this["BrowserCustomButton7TextLanguage4"]));
+            }
+            set {
+                this["BrowserCustomButton7TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton7TextLanguage5 {
+            get {
+                return ((string)(this["BrowserCustomButton7TextLanguage5"]));
+            }
+            set {
+                this["BrowserCustomButton7TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton8TextLanguage1 {
+            get {
+                return ((string)(this["BrowserCustomButton8TextLanguage1"]));
+            }
+            set {
+                this["BrowserCustomButton8TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton8TextLanguage2 {
+            get {
+                return ((string)(this["BrowserCustomButton8TextLanguage2"]));
+            }
+            set {
+                this["BrowserCustomButton8TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton8TextLanguage3 {
+            get {
+                return ((string)(this["BrowserCustomButton8TextLanguage3"]));
+            }
+            set {
+                this["BrowserCustomButton8TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton8TextLanguage4 {
+            get {
+                return ((string)(this["BrowserCustomButton8TextLanguage4"]));
+            }
+            set {
+                this["BrowserCustomButton8TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton8TextLanguage5 {
+            get {
+                return ((string)(this["BrowserCustomButton8TextLanguage5"]));
+            }
+            set {
+                this["BrowserCustomButton8TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton9TextLanguage1 {
+            get {
+                return ((string)(this["BrowserCustomButton9TextLanguage1"]));
+            }
+            set {
+                this["BrowserCustomButton9TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton9TextLanguage2 {
+            get {
+                return ((string)(this["BrowserCustomButton9TextLanguage2"]));
+            }
+            set {
+                this["BrowserCustomButton9TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton9TextLanguage3 {
+            get {
+                return ((string)(this["BrowserCustomButton9TextLanguage3"]));
+            }
+            set {
+                this["BrowserCustomButton9TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton9TextLanguage4 {
+            get {
+                return ((string)(this["BrowserCustomButton9TextLanguage4"]));
+            }
+            set {
+                this["BrowserCustomButton9TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton9TextLanguage5 {
+            get {
+                return ((string)(this["BrowserCustomButton9TextLanguage5"]));
+            }
+            set {
+                this["BrowserCustomButton9TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton10TextLanguage1 {
+            get {
+                return ((string)(this["BrowserCustomButton10TextLanguage1"]));
+            }
+            set {
+                this["BrowserCustomButton10TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton10TextLanguage2 {
+            get {
+                return ((string)(this["BrowserCustomButton10TextLanguage2"]));
+            }
+            set {
+                this["BrowserCustomButton10TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton10TextLanguage3 {
+            get {
+                return ((string)(this["BrowserCustomButton10TextLanguage3"]));
+            }
+            set {
+                this["BrowserCustomButton10TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton10TextLanguage4 {
+            get {
+                return ((string)(this["BrowserCustomButton10TextLanguage4"]));
+            }
+            set {
+                this["BrowserCustomButton10TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton10TextLanguage5 {
+            get {
+                return ((string)(this["BrowserCustomButton10TextLanguage5"]));
+            }
+            set {
+                this["BrowserCustomButton10TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton1UrlLanguage1 {
+            get {
+                return ((string)(this["BrowserCustomButton1UrlLanguage1"]));
+            }
+            set {
+                this["BrowserCustomButton1UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton1UrlLanguage2 {
+            get {
+                return ((string)(this["BrowserCustomButton1UrlLanguage2"]));
+            }
+            set {
+                this["BrowserCustomButton1UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton1UrlLanguage3 {
+            get {
+                return ((string)(this["BrowserCustomButton1UrlLanguage3"]));
+            }
+            set {
+                this["BrowserCustomButton1UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton1UrlLanguage4 {
+            get {
+                return ((string)(this["BrowserCustomButton1UrlLanguage4"]));
+            }
+            set {
+                this["BrowserCustomButton1UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton1UrlLanguage5 {
+            get {
+                return ((string)(this["BrowserCustomButton1UrlLanguage5"]));
+            }
+            set {
+                this["BrowserCustomButton1UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton2UrlLanguage1 {
+            get {
+                return ((string)(this["BrowserCustomButton2UrlLanguage1"]));
+            }
+            set {
+                this["BrowserCustomButton2UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton2UrlLanguage2 {
+            get {
+                return ((string)(this["BrowserCustomButton2UrlLanguage2"]));
+            }
+            set {
+                this["BrowserCustomButton2UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton2UrlLanguage3 {
+            get {
+                return ((string)(this["BrowserCustomButton2UrlLanguage3"]));
+            }
+            set {
+                this["BrowserCustomButton2UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton2UrlLanguage4 {
+            get {
+                return ((string)(this["BrowserCustomButton2UrlLanguage4"]));
+            }
+            set {
+                this["BrowserCustomButton2UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton2UrlLanguage5 {
+            get {
+                return ((string)(this["BrowserCustomButton2UrlLanguage5"]));
+            }
+            set {
+                this["BrowserCustomButton2UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton3UrlLanguage1 {
+            get {
+                return ((string)(this["BrowserCustomButton3UrlLanguage1"]));
+            }
+            set {
+                this["BrowserCustomButton3UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton3UrlLanguage2 {
+            get {
+                return ((string)(this["BrowserCustomButton3UrlLanguage2"]));
+            }
+            set {
+                this["BrowserCustomButton3UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton3UrlLanguage3 {
+            get {
+                return ((string)(this["BrowserCustomButton3UrlLanguage3"]));
+            }
+            set {
+                this["BrowserCustomButton3UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton3UrlLanguage4 {
+            get {
+                return ((string)(this["BrowserCustomButton3UrlLanguage4"]));
+            }
+            set {
+                this["BrowserCustomButton3UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton3UrlLanguage5 {
+            get {
+                return ((string)(this["BrowserCustomButton3UrlLanguage5"]));
+            }
+            set {
+                this["BrowserCustomButton3UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton7UrlLanguage1 {
+            get {
+                return ((string)(this["BrowserCustomButton7UrlLanguage1"]));
+            }
+            set {
+                this["BrowserCustomButton7UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton7UrlLanguage2 {
+            get {
+                return ((string)(this["BrowserCustomButton7UrlLanguage2"]));
+            }
+            set {
+                this["BrowserCustomButton7UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton7UrlLanguage3 {
+            get {
+                return ((string)(this["BrowserCustomButton7UrlLanguage3"]));
+            }
+            set {
+                this["BrowserCustomButton7UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton7UrlLanguage4 {
+            get {
+                return ((string)(this["BrowserCustomButton7UrlLanguage4"]));
+            }
+            set {
+                this["BrowserCustomButton7UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton7UrlLanguage5 {
+            get {
+                return ((string)(this["BrowserCustomButton7UrlLanguage5"]));
+            }
+            set {
+                this["BrowserCustomButton7UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton8UrlLanguage1 {
+            get {
+                return ((string)(this["BrowserCustomButton8UrlLanguage1"]));
+            }
+            set {
+                this["BrowserCustomButton8UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton8UrlLanguage2 {
+            get {
+                return ((string)(this["BrowserCustomButton8UrlLanguage2"]));
+            }
+            set {
+                this["BrowserCustomButton8UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton8UrlLanguage3 {
+            get {
+                return ((string)(this["BrowserCustomButton8UrlLanguage3"]));
+            }
+            set {
+                this["BrowserCustomButton8UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton8UrlLanguage4 {
+            get {
+                return ((string)(this["BrowserCustomButton8UrlLanguage4"]));
+            }
+            set {
+                this["BrowserCustomButton8UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton8UrlLanguage5 {
+            get {
+                return ((string)(this["BrowserCustomButton8UrlLanguage5"]));
+            }
+            set {
+                this["BrowserCustomButton8UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton9UrlLanguage1 {
+            get {
+                return ((string)(this["BrowserCustomButton9UrlLanguage1"]));
+            }
+            set {
+                this["BrowserCustomButton9UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton9UrlLanguage2 {
+            get {
+                return ((string)(this["BrowserCustomButton9UrlLanguage2"]));
+            }
+            set {
+                this["BrowserCustomButton9UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton9UrlLanguage3 {
+            get {
+                return ((string)(this["BrowserCustomButton9UrlLanguage3"]));
+            }
+            set {
+                this["BrowserCustomButton9UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton9UrlLanguage4 {
+            get {
+                return ((string)(this["BrowserCustomButton9UrlLanguage4"]));
+            }
+            set {
+                this["BrowserCustomButton9UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton9UrlLanguage5 {
+            get {
+                return ((string)(this["BrowserCustomButton9UrlLanguage5"]));
+            }
+            set {
+                this["BrowserCustomButton9UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton10UrlLanguage1 {
+            get {
+                return ((string)(this["BrowserCustomButton10UrlLanguage1"]));
+            }
+            set {
+                this["BrowserCustomButton10UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton10UrlLanguage2 {
+            get {
+                return ((string)(this["BrowserCustomButton10UrlLanguage2"]));
+            }
+            set {
+                this["BrowserCustomButton10UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton10UrlLanguage3 {
+            get {
+                return ((string)(this["BrowserCustomButton10UrlLanguage3"]));
+            }
+            set {
+                this["BrowserCustomButton10UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton10UrlLanguage4 {
+            get {
+                return ((string)(this["BrowserCustomButton10UrlLanguage4"]));
+            }
+            set {
+                this["BrowserCustomButton10UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BrowserCustomButton10UrlLanguage5 {
+            get {
+                return ((string)(this["BrowserCustomButton10UrlLanguage5"]));
+            }
+            set {
+                this["BrowserCustomButton10UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton1TextLanguage1 {
+            get {
+                return ((string)(this["BottomButton1TextLanguage1"]));
+            }
+            set {
+                this["BottomButton1TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton1TextLanguage2 {
+            get {
+                return ((string)(this["BottomButton1TextLanguage2"]));
+            }
+            set {
+                this["BottomButton1TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton1TextLanguage3 {
+            get {
+                return ((string)(this["BottomButton1TextLanguage3"]));
+            }
+            set {
+                this["BottomButton1TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton1TextLanguage4 {
+            get {
+                return ((string)(this["BottomButton1TextLanguage4"]));
+            }
+            set {
+                this["BottomButton1TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton1TextLanguage5 {
+            get {
+                return ((string)(this["BottomButton1TextLanguage5"]));
+            }
+            set {
+                this["BottomButton1TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton1UrlLanguage1 {
+            get {
+                return ((string)(this["BottomButton1UrlLanguage1"]));
+            }
+            set {
+                this["BottomButton1UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton1UrlLanguage2 {
+            get {
+                return ((string)(this["BottomButton1UrlLanguage2"]));
+            }
+            set {
+                this["BottomButton1UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton1UrlLanguage3 {
+            get {
+                return ((string)(this["BottomButton1UrlLanguage3"]));
+            }
+            set {
+                this["BottomButton1UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton1UrlLanguage4 {
+            get {
+                return ((string)(this["BottomButton1UrlLanguage4"]));
+            }
+            set {
+                this["BottomButton1UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton1UrlLanguage5 {
+            get {
+                return ((string)(this["BottomButton1UrlLanguage5"]));
+            }
+            set {
+                this["BottomButton1UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton2TextLanguage1 {
+            get {
+                return ((string)(this["BottomButton2TextLanguage1"]));
+            }
+            set {
+                this["BottomButton2TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton2TextLanguage2 {
+            get {
+                return ((string)(this["BottomButton2TextLanguage2"]));
+            }
+            set {
+                this["BottomButton2TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton2TextLanguage3 {
+            get {
+                return ((string)(this["BottomButton2TextLanguage3"]));
+            }
+            set {
+                this["BottomButton2TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton2TextLanguage4 {
+            get {
+                return ((string)(this["BottomButton2TextLanguage4"]));
+            }
+            set {
+                this["BottomButton2TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton2TextLanguage5 {
+            get {
+                return ((string)(this["BottomButton2TextLanguage5"]));
+            }
+            set {
+                this["BottomButton2TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton2UrlLanguage1 {
+            get {
+                return ((string)(this["BottomButton2UrlLanguage1"]));
+            }
+            set {
+                this["BottomButton2UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton2UrlLanguage2 {
+            get {
+                return ((string)(this["BottomButton2UrlLanguage2"]));
+            }
+            set {
+                this["BottomButton2UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton2UrlLanguage3 {
+            get {
+                return ((string)(this["BottomButton2UrlLanguage3"]));
+            }
+            set {
+                this["BottomButton2UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton2UrlLanguage4 {
+            get {
+                return ((string)(this["BottomButton2UrlLanguage4"]));
+            }
+            set {
+                this["BottomButton2UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton2UrlLanguage5 {
+            get {
+                return ((string)(this["BottomButton2UrlLanguage5"]));
+            }
+            set {
+                this["BottomButton2UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton3TextLanguage1 {
+            get {
+                return ((string)(this["BottomButton3TextLanguage1"]));
+            }
+            set {
+                this["BottomButton3TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton3TextLanguage2 {
+            get {
+                return ((string)(this["BottomButton3TextLanguage2"]));
+            }
+            set {
+                this["BottomButton3TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton3TextLanguage3 {
+            get {
+                return ((string)(this["BottomButton3TextLanguage3"]));
+            }
+            set {
+                this["BottomButton3TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton3TextLanguage4 {
+            get {
+                return ((string)(this["BottomButton3TextLanguage4"]));
+            }
+            set {
+                this["BottomButton3TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton3TextLanguage5 {
+            get {
+                return ((string)(this["BottomButton3TextLanguage5"]));
+            }
+            set {
+                this["BottomButton3TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton3UrlLanguage1 {
+            get {
+                return ((string)(this["BottomButton3UrlLanguage1"]));
+            }
+            set {
+                this["BottomButton3UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton3UrlLanguage2 {
+            get {
+                return ((string)(this["BottomButton3UrlLanguage2"]));
+            }
+            set {
+                this["BottomButton3UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton3UrlLanguage3 {
+            get {
+                return ((string)(this["BottomButton3UrlLanguage3"]));
+            }
+            set {
+                this["BottomButton3UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton3UrlLanguage4 {
+            get {
+                return ((string)(this["BottomButton3UrlLanguage4"]));
+            }
+            set {
+                this["BottomButton3UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton3UrlLanguage5 {
+            get {
+                return ((string)(this["BottomButton3UrlLanguage5"]));
+            }
+            set {
+                this["BottomButton3UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton4TextLanguage1 {
+            get {
+                return ((string)(this["BottomButton4TextLanguage1"]));
+            }
+            set {
+                this["BottomButton4TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton4TextLanguage2 {
+            get {
+                return ((string)(this["BottomButton4TextLanguage2"]));
+            }
+            set {
+                this["BottomButton4TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton4TextLanguage3 {
+            get {
+                return ((string)(this["BottomButton4TextLanguage3"]));
+            }
+            set {
+                this["BottomButton4TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton4TextLanguage4 {
+            get {
+                return ((string)(this["BottomButton4TextLanguage4"]));
+            }
+            set {
+                this["BottomButton4TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton4TextLanguage5 {
+            get {
+                return ((string)(this["BottomButton4TextLanguage5"]));
+            }
+            set {
+                this["BottomButton4TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton4UrlLanguage1 {
+            get {
+                return ((string)(this["BottomButton4UrlLanguage1"]));
+            }
+            set {
+                this["BottomButton4UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton4UrlLanguage2 {
+            get {
+                return ((string)(this["BottomButton4UrlLanguage2"]));
+            }
+            set {
+                this["BottomButton4UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton4UrlLanguage3 {
+            get {
+                return ((string)(this["BottomButton4UrlLanguage3"]));
+            }
+            set {
+                this["BottomButton4UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton4UrlLanguage4 {
+            get {
+                return ((string)(this["BottomButton4UrlLanguage4"]));
+            }
+            set {
+                this["BottomButton4UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton4UrlLanguage5 {
+            get {
+                return ((string)(this["BottomButton4UrlLanguage5"]));
+            }
+            set {
+                this["BottomButton4UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton5TextLanguage1 {
+            get {
+                return ((string)(this["BottomButton5TextLanguage1"]));
+            }
+            set {
+                this["BottomButton5TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton5TextLanguage2 {
+            get {
+                return ((string)(this["BottomButton5TextLanguage2"]));
+            }
+            set {
+                this["BottomButton5TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton5TextLanguage3 {
+            get {
+                return ((string)(this["BottomButton5TextLanguage3"]));
+            }
+            set {
+                this["BottomButton5TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton5TextLanguage4 {
+            get {
+                return ((string)(this["BottomButton5TextLanguage4"]));
+            }
+            set {
+                this["BottomButton5TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton5TextLanguage5 {
+            get {
+                return ((string)(this["BottomButton5TextLanguage5"]));
+            }
+            set {
+                this["BottomButton5TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton5UrlLanguage1 {
+            get {
+                return ((string)(this["BottomButton5UrlLanguage1"]));
+            }
+            set {
+                this["BottomButton5UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton5UrlLanguage2 {
+            get {
+                return ((string)(this["BottomButton5UrlLanguage2"]));
+            }
+            set {
+                this["BottomButton5UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton5UrlLanguage3 {
+            get {
+                return ((string)(this["BottomButton5UrlLanguage3"]));
+            }
+            set {
+                this["BottomButton5UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton5UrlLanguage4 {
+            get {
+                return ((string)(this["BottomButton5UrlLanguage4"]));
+            }
+            set {
+                this["BottomButton5UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton5UrlLanguage5 {
+            get {
+                return ((string)(this["BottomButton5UrlLanguage5"]));
+            }
+            set {
+                this["BottomButton5UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton6TextLanguage1 {
+            get {
+                return ((string)(this["BottomButton6TextLanguage1"]));
+            }
+            set {
+                this["BottomButton6TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton6TextLanguage2 {
+            get {
+                return ((string)(this["BottomButton6TextLanguage2"]));
+            }
+            set {
+                this["BottomButton6TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton6TextLanguage3 {
+            get {
+                return ((string)(this["BottomButton6TextLanguage3"]));
+            }
+            set {
+                this["BottomButton6TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton6TextLanguage4 {
+            get {
+                return ((string)(this["BottomButton6TextLanguage4"]));
+            }
+            set {
+                this["BottomButton6TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton6TextLanguage5 {
+            get {
+                return ((string)(this["BottomButton6TextLanguage5"]));
+            }
+            set {
+                this["BottomButton6TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton6UrlLanguage1 {
+            get {
+                return ((string)(this["BottomButton6UrlLanguage1"]));
+            }
+            set {
+                this["BottomButton6UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton6UrlLanguage2 {
+            get {
+                return ((string)(this["BottomButton6UrlLanguage2"]));
+            }
+            set {
+                this["BottomButton6UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton6UrlLanguage3 {
+            get {
+                return ((string)(this["BottomButton6UrlLanguage3"]));
+            }
+            set {
+                this["BottomButton6UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton6UrlLanguage4 {
+            get {
+                return ((string)(this["BottomButton6UrlLanguage4"]));
+            }
+            set {
+                this["BottomButton6UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton6UrlLanguage5 {
+            get {
+                return ((string)(this["BottomButton6UrlLanguage5"]));
+            }
+            set {
+                this["BottomButton6UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton7TextLanguage1 {
+            get {
+                return ((string)(this["BottomButton7TextLanguage1"]));
+            }
+            set {
+                this["BottomButton7TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton7TextLanguage2 {
+            get {
+                return ((string)(this["BottomButton7TextLanguage2"]));
+            }
+            set {
+                this["BottomButton7TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton7TextLanguage3 {
+            get {
+                return ((string)(this["BottomButton7TextLanguage3"]));
+            }
+            set {
+                this["BottomButton7TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton7TextLanguage4 {
+            get {
+                return ((string)(this["BottomButton7TextLanguage4"]));
+            }
+            set {
+                this["BottomButton7TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton7TextLanguage5 {
+            get {
+                return ((string)(this["BottomButton7TextLanguage5"]));
+            }
+            set {
+                this["BottomButton7TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton7UrlLanguage1 {
+            get {
+                return ((string)(this["BottomButton7UrlLanguage1"]));
+            }
+            set {
+                this["BottomButton7UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton7UrlLanguage2 {
+            get {
+                return ((string)(this["BottomButton7UrlLanguage2"]));
+            }
+            set {
+                this["BottomButton7UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton7UrlLanguage3 {
+            get {
+                return ((string)(this["BottomButton7UrlLanguage3"]));
+            }
+            set {
+                this["BottomButton7UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton7UrlLanguage4 {
+            get {
+                return ((string)(this["BottomButton7UrlLanguage4"]));
+            }
+            set {
+                this["BottomButton7UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton7UrlLanguage5 {
+            get {
+                return ((string)(this["BottomButton7UrlLanguage5"]));
+            }
+            set {
+                this["BottomButton7UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton8TextLanguage1 {
+            get {
+                return ((string)(this["BottomButton8TextLanguage1"]));
+            }
+            set {
+                this["BottomButton8TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton8TextLanguage2 {
+            get {
+                return ((string)(this["BottomButton8TextLanguage2"]));
+            }
+            set {
+                this["BottomButton8TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton8TextLanguage3 {
+            get {
+                return ((string)(this["BottomButton8TextLanguage3"]));
+            }
+            set {
+                this["BottomButton8TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton8TextLanguage4 {
+            get {
+                return ((string)(this["BottomButton8TextLanguage4"]));
+            }
+            set {
+                this["BottomButton8TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton8TextLanguage5 {
+            get {
+                return ((string)(this["BottomButton8TextLanguage5"]));
+            }
+            set {
+                this["BottomButton8TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton8UrlLanguage1 {
+            get {
+                return ((string)(this["BottomButton8UrlLanguage1"]));
+            }
+            set {
+                this["BottomButton8UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton8UrlLanguage2 {
+            get {
+                return ((string)(this["BottomButton8UrlLanguage2"]));
+            }
+            set {
+                this["BottomButton8UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton8UrlLanguage3 {
+            get {
+                return ((string)(this["BottomButton8UrlLanguage3"]));
+            }
+            set {
+                this["BottomButton8UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton8UrlLanguage4 {
+            get {
+                return ((string)(this["BottomButton8UrlLanguage4"]));
+            }
+            set {
+                this["BottomButton8UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton8UrlLanguage5 {
+            get {
+                return ((string)(this["BottomButton8UrlLanguage5"]));
+            }
+            set {
+                this["BottomButton8UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton9TextLanguage1 {
+            get {
+                return ((string)(this["BottomButton9TextLanguage1"]));
+            }
+            set {
+                this["BottomButton9TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton9TextLanguage2 {
+            get {
+                return ((string)(this["BottomButton9TextLanguage2"]));
+            }
+            set {
+                this["BottomButton9TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton9TextLanguage3 {
+            get {
+                return ((string)(this["BottomButton9TextLanguage3"]));
+            }
+            set {
+                this["BottomButton9TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton9TextLanguage4 {
+            get {
+                return ((string)(this["BottomButton9TextLanguage4"]));
+            }
+            set {
+                this["BottomButton9TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton9TextLanguage5 {
+            get {
+                return ((string)(this["BottomButton9TextLanguage5"]));
+            }
+            set {
+                this["BottomButton9TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton9UrlLanguage1 {
+            get {
+                return ((string)(this["BottomButton9UrlLanguage1"]));
+            }
+            set {
+                this["BottomButton9UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton9UrlLanguage2 {
+            get {
+                return ((string)(this["BottomButton9UrlLanguage2"]));
+            }
+            set {
+                this["BottomButton9UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton9UrlLanguage3 {
+            get {
+                return ((string)(this["BottomButton9UrlLanguage3"]));
+            }
+            set {
+                this["BottomButton9UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton9UrlLanguage4 {
+            get {
+                return ((string)(this["BottomButton9UrlLanguage4"]));
+            }
+            set {
+                this["BottomButton9UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton9UrlLanguage5 {
+            get {
+                return ((string)(this["BottomButton9UrlLanguage5"]));
+            }
+            set {
+                this["BottomButton9UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton10TextLanguage1 {
+            get {
+                return ((string)(this["BottomButton10TextLanguage1"]));
+            }
+            set {
+                this["BottomButton10TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton10TextLanguage2 {
+            get {
+                return ((string)(this["BottomButton10TextLanguage2"]));
+            }
+            set {
+                this["BottomButton10TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton10TextLanguage3 {
+            get {
+                return ((string)(this["BottomButton10TextLanguage3"]));
+            }
+            set {
+                this["BottomButton10TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton10TextLanguage4 {
+            get {
+                return ((string)(this["BottomButton10TextLanguage4"]));
+            }
+            set {
+                this["BottomButton10TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton10TextLanguage5 {
+            get {
+                return ((string)(this["BottomButton10TextLanguage5"]));
+            }
+            set {
+                this["BottomButton10TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton10UrlLanguage1 {
+            get {
+                return ((string)(this["BottomButton10UrlLanguage1"]));
+            }
+            set {
+                this["BottomButton10UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton10UrlLanguage2 {
+            get {
+                return ((string)(this["BottomButton10UrlLanguage2"]));
+            }
+            set {
+                this["BottomButton10UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton10UrlLanguage3 {
+            get {
+                return ((string)(this["BottomButton10UrlLanguage3"]));
+            }
+            set {
+                this["BottomButton10UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton10UrlLanguage4 {
+            get {
+                return ((string)(this["BottomButton10UrlLanguage4"]));
+            }
+            set {
+                this["BottomButton10UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BottomButton10UrlLanguage5 {
+            get {
+                return ((string)(this["BottomButton10UrlLanguage5"]));
+            }
+            set {
+                this["BottomButton10UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Do you want to print this page?")]
+        public string PrintConfirmationMessageLanguage1 {
+            get {
+                return ((string)(this["PrintConfirmationMessageLanguage1"]));
+            }
+            set {
+                this["PrintConfirmationMessageLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Voulez-vous imprimer cette page ?")]
+        public string PrintConfirmationMessageLanguage2 {
+            get {
+                return ((string)(this["PrintConfirmationMessageLanguage2"]));
+            }
+            set {
+                this["PrintConfirmationMessageLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("您要打印此页吗？")]
+        public string PrintConfirmationMessageLanguage3 {
+            get {
+                return ((string)(this["PrintConfirmationMessageLanguage3"]));
+            }
+            set {
+                this["PrintConfirmationMessageLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Do you want to print this page?")]
+        public string PrintConfirmationMessageLanguage4 {
+            get {
+                return ((string)(this["PrintConfirmationMessageLanguage4"]));
+            }
+            set {
+                this["PrintConfirmationMessageLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Do you want to print this page?")]
+        public string PrintConfirmationMessageLanguage5 {
+            get {
+                return ((string)(this["PrintConfirmationMessageLanguage5"]));
+            }
+            set {
+                this["PrintConfirmationMessageLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Do you want to end your session?")]
+        public string QuitConfirmationMessageLanguage1 {
+            get {
+                return ((string)(this["QuitConfirmationMessageLanguage1"]));
+            }
+            set {
+                this["QuitConfirmationMessageLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Voulez-vous terminer votre session ?")]
+        public string QuitConfirmationMessageLanguage2 {
+            get {
+                return ((string)(this["QuitConfirmationMessageLanguage2"]));
+            }
+            set {
+                this["QuitConfirmationMessageLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("您要结束您的会话吗？")]
+        public string QuitConfirmationMessageLanguage3 {
+            get {
+                return ((string)(this["QuitConfirmationMessageLanguage3"]));
+            }
+            set {
+                this["QuitConfirmationMessageLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Do you want to end your session?")]
+        public string QuitConfirmationMessageLanguage4 {
+            get {
+                return ((string)(this["QuitConfirmationMessageLanguage4"]));
+            }
+            set {
+                this["QuitConfirmationMessageLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Do you want to end your session?")]
+        public string QuitConfirmationMessageLanguage5 {
+            get {
+                return ((string)(this["QuitConfirmationMessageLanguage5"]));
+            }
+            set {
+                this["QuitConfirmationMessageLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Yes")]
+        public string YesButtonTextLanguage1 {
+            get {
+                return ((string)(this["YesButtonTextLanguage1"]));
+            }
+            set {
+                this["YesButtonTextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Oui")]
+        public string YesButtonTextLanguage2 {
+            get {
+                return ((string)(this["YesButtonTextLanguage2"]));
+            }
+            set {
+                this["YesButtonTextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("是")]
+        public string YesButtonTextLanguage3 {
+            get {
+                return ((string)(this["YesButtonTextLanguage3"]));
+            }
+            set {
+                this["YesButtonTextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Yes")]
+        public string YesButtonTextLanguage4 {
+            get {
+                return ((string)(this["YesButtonTextLanguage4"]));
+            }
+            set {
+                this["YesButtonTextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Yes")]
+        public string YesButtonTextLanguage5 {
+            get {
+                return ((string)(this["YesButtonTextLanguage5"]));
+            }
+            set {
+                this["YesButtonTextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("No")]
+        public string NoButtonTextLanguage1 {
+            get {
+                return ((string)(this["NoButtonTextLanguage1"]));
+            }
+            set {
+                this["NoButtonTextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Non")]
+        public string NoButtonTextLanguage2 {
+            get {
+                return ((string)(this["NoButtonTextLanguage2"]));
+            }
+            set {
+                this["NoButtonTextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("否")]
+        public string NoButtonTextLanguage3 {
+            get {
+                return ((string)(this["NoButtonTextLanguage3"]));
+            }
+            set {
+                this["NoButtonTextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("No")]
+        public string NoButtonTextLanguage4 {
+            get {
+                return ((string)(this["NoButtonTextLanguage4"]));
+            }
+            set {
+                this["NoButtonTextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("No")]
+        public string NoButtonTextLanguage5 {
+            get {
+                return ((string)(this["NoButtonTextLanguage5"]));
+            }
+            set {
+                this["NoButtonTextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("OK")]
+        public string OkButtonTextLanguage1 {
+            get {
+                return ((string)(this["OkButtonTextLanguage1"]));
+            }
+            set {
+                this["OkButtonTextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("OK")]
+        public string OkButtonTextLanguage2 {
+            get {
+                return ((string)(this["OkButtonTextLanguage2"]));
+            }
+            set {
+                this["OkButtonTextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("确定")]
+        public string OkButtonTextLanguage3 {
+            get {
+                return ((string)(this["OkButtonTextLanguage3"]));
+            }
+            set {
+                this["OkButtonTextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("OK")]
+        public string OkButtonTextLanguage4 {
+            get {
+                return ((string)(this["OkButtonTextLanguage4"]));
+            }
+            set {
+                this["OkButtonTextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("OK")]
+        public string OkButtonTextLanguage5 {
+            get {
+                return ((string)(this["OkButtonTextLanguage5"]));
+            }
+            set {
+                this["OkButtonTextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Cancel")]
+        public string CancelButtonTextLanguage1 {
+            get {
+                return ((string)(this["CancelButtonTextLanguage1"]));
+            }
+            set {
+                this["CancelButtonTextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Annuler")]
+        public string CancelButtonTextLanguage2 {
+            get {
+                return ((string)(this["CancelButtonTextLanguage2"]));
+            }
+            set {
+                this["CancelButtonTextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("取消")]
+        public string CancelButtonTextLanguage3 {
+            get {
+                return ((string)(this["CancelButtonTextLanguage3"]));
+            }
+            set {
+                this["CancelButtonTextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Cancel")]
+        public string CancelButtonTextLanguage4 {
+            get {
+                return ((string)(this["CancelButtonTextLanguage4"]));
+            }
+            set {
+                this["CancelButtonTextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Cancel")]
+        public string CancelButtonTextLanguage5 {
+            get {
+                return ((string)(this["CancelButtonTextLanguage5"]));
+            }
+            set {
+                this["CancelButtonTextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("User name:")]
+        public string UserNameLabelTextLanguage1 {
+            get {
+                return ((string)(this["UserNameLabelTextLanguage1"]));
+            }
+            set {
+                this["UserNameLabelTextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Nom d\'utilisateur :")]
+        public string UserNameLabelTextLanguage2 {
+            get {
+                return ((string)(this["UserNameLabelTextLanguage2"]));
+            }
+            set {
+                this["UserNameLabelTextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("用户名：")]
+        public string UserNameLabelTextLanguage3 {
+            get {
+                return ((string)(this["UserNameLabelTextLanguage3"]));
+            }
+            set {
+                this["UserNameLabelTextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("User name:")]
+        public string UserNameLabelTextLanguage4 {
+            get {
+                return ((string)(this["UserNameLabelTextLanguage4"]));
+            }
+            set {
+                this["UserNameLabelTextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("User name:")]
+        public string UserNameLabelTextLanguage5 {
+            get {
+                return ((string)(this["UserNameLabelTextLanguage5"]));
+            }
+            set {
+                this["UserNameLabelTextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Password:")]
+        public string PasswordLabelTextLanguage1 {
+            get {
+                return ((string)(this["PasswordLabelTextLanguage1"]));
+            }
+            set {
+                this["PasswordLabelTextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Mot de passe :")]
+        public string PasswordLabelTextLanguage2 {
+            get {
+                return ((string)(this["PasswordLabelTextLanguage2"]));
+            }
+            set {
+                this["PasswordLabelTextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("密码：")]
+        public string PasswordLabelTextLanguage3 {
+            get {
+                return ((string)(this["PasswordLabelTextLanguage3"]));
+            }
+            set {
+                this["PasswordLabelTextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Password:")]
+        public string PasswordLabelTextLanguage4 {
+            get {
+                return ((string)(this["PasswordLabelTextLanguage4"]));
+            }
+            set {
+                this["PasswordLabelTextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Password:")]
+        public string PasswordLabelTextLanguage5 {
+            get {
+                return ((string)(this["PasswordLabelTextLanguage5"]));
+            }
+            set {
+                this["PasswordLabelTextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Sorry, printing is disabled.")]
+        public string PrintingDisabledMessageLanguage1 {
+            get {
+                return ((string)(this["PrintingDisabledMessageLanguage1"]));
+            }
+            set {
+                this["PrintingDisabledMessageLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Désolé, l\'impression est désactivée.")]
+        public string PrintingDisabledMessageLanguage2 {
+            get {
+                return ((string)(this["PrintingDisabledMessageLanguage2"]));
+            }
+            set {
+                this["PrintingDisabledMessageLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("对不起，打印已被禁用。")]
+        public string PrintingDisabledMessageLanguage3 {
+            get {
+                return ((string)(this["PrintingDisabledMessageLanguage3"]));
+            }
+            set {
+                this["PrintingDisabledMessageLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Sorry, printing is disabled.")]
+        public string PrintingDisabledMessageLanguage4 {
+            get {
+                return ((string)(this["PrintingDisabledMessageLanguage4"]));
+            }
+            set {
+                this["PrintingDisabledMessageLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Sorry, printing is disabled.")]
+        public string PrintingDisabledMessageLanguage5 {
+            get {
+                return ((string)(this["PrintingDisabledMessageLanguage5"]));
+            }
+            set {
+                this["PrintingDisabledMessageLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Printing...")]
+        public string PrintingMessageLanguage1 {
+            get {
+                return ((string)(this["PrintingMessageLanguage1"]));
+            }
+            set {
+                this["PrintingMessageLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Impression...")]
+        public string PrintingMessageLanguage2 {
+            get {
+                return ((string)(this["PrintingMessageLanguage2"]));
+            }
+            set {
+                this["PrintingMessageLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("正在打印...")]
+        public string PrintingMessageLanguage3 {
+            get {
+                return ((string)(this["PrintingMessageLanguage3"]));
+            }
+            set {
+                this["PrintingMessageLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Printing...")]
+        public string PrintingMessageLanguage4 {
+            get {
+                return ((string)(this["PrintingMessageLanguage4"]));
+            }
+            set {
+                this["PrintingMessageLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Printing...")]
+        public string PrintingMessageLanguage5 {
+            get {
+                return ((string)(this["PrintingMessageLanguage5"]));
+            }
+            set {
+                this["PrintingMessageLanguage5"] = value;
+            }
+        }
     }
 }
