@@ -55,11 +55,12 @@ namespace DalbeTec
             navigationInterceptor.ImplicitRule = mode == 1 ? NavigationRule.Deny : NavigationRule.Allow;
             if (mode == 1 || mode == 2)
             {
-                foreach (string line in Settings.Default.WebsiteRestrictionsUrls.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
+                foreach (string line in Settings.Default.WebsiteRestrictionsUrls.Split('\r', '\n'))
                 {
-                    if (line.Trim().Length > 0)
+                    string pattern = line.Trim();
+                    if (pattern.Length > 0)
                     {
-                        navigationInterceptor.AddRule(line.Trim(), mode == 1 ? NavigationRule.Allow : NavigationRule.Deny);
+                        navigationInterceptor.AddRule(pattern, mode == 1 ? NavigationRule.Allow : NavigationRule.Deny);
                     }
                 }
             }
