@@ -1,3 +1,7 @@
+using System;
+using System.Configuration;
+using System.Linq;
+using System.Reflection;
 using System.Xml;
 using DalbeTec;
 using Xunit;
@@ -5,7 +9,7 @@ using Xunit;
 namespace Kiosk.Tests
 {
     /// <summary>
-    /// DalbeTec's rules that run without WPF: the admin password and the licence.
+    /// DalbeTec's rules that run without WPF: the admin password, the licence and the settings the side buttons read.
     /// </summary>
     public class DalbeTecTests
     {
@@ -31,6 +35,30 @@ namespace Kiosk.Tests
                 + "</dict></plist>");
 
             Assert.False(new License().VerifyLicenseData(plist));
+        }
+
+        [Fact]
+        public void EverySideButtonReadsACaptionAndAnAddressThatExistInEveryLanguage()
+        {
+            // MainWindow binds side buttons 101-110 and 201-210 to these settings by name, so a missing one leaves its button blank.
+            // Settings can't be created without WPF, so each default is read from the setting's attribute.
+            Type settings = typeof(MyMD5).Assembly.GetType("DalbeTec.Properties.Settings");
+            Func<string, string> defaultOf = name =>
+            {
+                PropertyInfo setting = settings.GetProperty(name);
+                Assert.True(setting != null, name + " is missing");
+                return setting.GetCustomAttribute<DefaultSettingValueAttribute>().Value;
+            };
+            foreach (int button in Enumerable.Range(101, 10).Concat(Enumerable.Range(201, 10)))
+            {
+                for (int language = 1; language <= 5; language++)
+                {
+                    defaultOf("SideButton" + button + "TextLanguage" + language);
+                    defaultOf("SideButton" + button + "UrlLanguage" + language);
+                }
+            }
+            Assert.Equal("http://facebook.com", defaultOf("SideButton101UrlLanguage3"));
+            Assert.Equal("CNBC News", defaultOf("SideButton204TextLanguage2"));
         }
     }
 }

@@ -3972,5 +3972,1793 @@ namespace DalbeTec.Properties {
                 this["PrintingMessageLanguage5"] = value;
             }
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://facebook.com")]
+        public string SideButton101UrlLanguage1 {
+            get {
+                return ((string)(this["SideButton101UrlLanguage1"]));
+            }
+            set {
+                this["SideButton101UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://facebook.com")]
+        public string SideButton101UrlLanguage2 {
+            get {
+                return ((string)(this["SideButton101UrlLanguage2"]));
+            }
+            set {
+                this["SideButton101UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://facebook.com")]
+        public string SideButton101UrlLanguage3 {
+            get {
+                return ((string)(this["SideButton101UrlLanguage3"]));
+            }
+            set {
+                this["SideButton101UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://facebook.com")]
+        public string SideButton101UrlLanguage4 {
+            get {
+                return ((string)(this["SideButton101UrlLanguage4"]));
+            }
+            set {
+                this["SideButton101UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://facebook.com")]
+        public string SideButton101UrlLanguage5 {
+            get {
+                return ((string)(this["SideButton101UrlLanguage5"]));
+            }
+            set {
+                this["SideButton101UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://twitter.com")]
+        public string SideButton102UrlLanguage1 {
+            get {
+                return ((string)(this["SideButton102UrlLanguage1"]));
+            }
+            set {
+                this["SideButton102UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://twitter.com")]
+        public string SideButton102UrlLanguage2 {
+            get {
+                return ((string)(this["SideButton102UrlLanguage2"]));
+            }
+            set {
+                this["SideButton102UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://twitter.com")]
+        public string SideButton102UrlLanguage3 {
+            get {
+                return ((string)(this["SideButton102UrlLanguage3"]));
+            }
+            set {
+                this["SideButton102UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://twitter.com")]
+        public string SideButton102UrlLanguage4 {
+            get {
+                return ((string)(this["SideButton102UrlLanguage4"]));
+            }
+            set {
+                this["SideButton102UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://twitter.com")]
+        public string SideButton102UrlLanguage5 {
+            get {
+                return ((string)(this["SideButton102UrlLanguage5"]));
+            }
+            set {
+                this["SideButton102UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://youtube.com")]
+        public string SideButton103UrlLanguage1 {
+            get {
+                return ((string)(this["SideButton103UrlLanguage1"]));
+            }
+            set {
+                this["SideButton103UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://youtube.com")]
+        public string SideButton103UrlLanguage2 {
+            get {
+                return ((string)(this["SideButton103UrlLanguage2"]));
+            }
+            set {
+                this["SideButton103UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://youtube.com")]
+        public string SideButton103UrlLanguage3 {
+            get {
+                return ((string)(this["SideButton103UrlLanguage3"]));
+            }
+            set {
+                this["SideButton103UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://youtube.com")]
+        public string SideButton103UrlLanguage4 {
+            get {
+                return ((string)(this["SideButton103UrlLanguage4"]));
+            }
+            set {
+                this["SideButton103UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://youtube.com")]
+        public string SideButton103UrlLanguage5 {
+            get {
+                return ((string)(this["SideButton103UrlLanguage5"]));
+            }
+            set {
+                this["SideButton103UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://gmail.com")]
+        public string SideButton104UrlLanguage1 {
+            get {
+                return ((string)(this["SideButton104UrlLanguage1"]));
+            }
+            set {
+                this["SideButton104UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://gmail.com")]
+        public string SideButton104UrlLanguage2 {
+            get {
+                return ((string)(this["SideButton104UrlLanguage2"]));
+            }
+            set {
+                this["SideButton104UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://gmail.com")]
+        public string SideButton104UrlLanguage3 {
+            get {
+                return ((string)(this["SideButton104UrlLanguage3"]));
+            }
+            set {
+                this["SideButton104UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://gmail.com")]
+        public string SideButton104UrlLanguage4 {
+            get {
+                return ((string)(this["SideButton104UrlLanguage4"]));
+            }
+            set {
+                this["SideButton104UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://gmail.com")]
+        public string SideButton104UrlLanguage5 {
+            get {
+                return ((string)(this["SideButton104UrlLanguage5"]));
+            }
+            set {
+                this["SideButton104UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://pinterest.com")]
+        public string SideButton105UrlLanguage1 {
+            get {
+                return ((string)(this["SideButton105UrlLanguage1"]));
+            }
+            set {
+                this["SideButton105UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://pinterest.com")]
+        public string SideButton105UrlLanguage2 {
+            get {
+                return ((string)(this["SideButton105UrlLanguage2"]));
+            }
+            set {
+                this["SideButton105UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://pinterest.com")]
+        public string SideButton105UrlLanguage3 {
+            get {
+                return ((string)(this["SideButton105UrlLanguage3"]));
+            }
+            set {
+                this["SideButton105UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://pinterest.com")]
+        public string SideButton105UrlLanguage4 {
+            get {
+                return ((string)(this["SideButton105UrlLanguage4"]));
+            }
+            set {
+                this["SideButton105UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://pinterest.com")]
+        public string SideButton105UrlLanguage5 {
+            get {
+                return ((string)(this["SideButton105UrlLanguage5"]));
+            }
+            set {
+                this["SideButton105UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton106UrlLanguage1 {
+            get {
+                return ((string)(this["SideButton106UrlLanguage1"]));
+            }
+            set {
+                this["SideButton106UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton106UrlLanguage2 {
+            get {
+                return ((string)(this["SideButton106UrlLanguage2"]));
+            }
+            set {
+                this["SideButton106UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton106UrlLanguage3 {
+            get {
+                return ((string)(this["SideButton106UrlLanguage3"]));
+            }
+            set {
+                this["SideButton106UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton106UrlLanguage4 {
+            get {
+                return ((string)(this["SideButton106UrlLanguage4"]));
+            }
+            set {
+                this["SideButton106UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton106UrlLanguage5 {
+            get {
+                return ((string)(this["SideButton106UrlLanguage5"]));
+            }
+            set {
+                this["SideButton106UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton107UrlLanguage1 {
+            get {
+                return ((string)(this["SideButton107UrlLanguage1"]));
+            }
+            set {
+                this["SideButton107UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton107UrlLanguage2 {
+            get {
+                return ((string)(this["SideButton107UrlLanguage2"]));
+            }
+            set {
+                this["SideButton107UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton107UrlLanguage3 {
+            get {
+                return ((string)(this["SideButton107UrlLanguage3"]));
+            }
+            set {
+                this["SideButton107UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton107UrlLanguage4 {
+            get {
+                return ((string)(this["SideButton107UrlLanguage4"]));
+            }
+            set {
+                this["SideButton107UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton107UrlLanguage5 {
+            get {
+                return ((string)(this["SideButton107UrlLanguage5"]));
+            }
+            set {
+                this["SideButton107UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton108TextLanguage1 {
+            get {
+                return ((string)(this["SideButton108TextLanguage1"]));
+            }
+            set {
+                this["SideButton108TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton108TextLanguage2 {
+            get {
+                return ((string)(this["SideButton108TextLanguage2"]));
+            }
+            set {
+                this["SideButton108TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton108TextLanguage3 {
+            get {
+                return ((string)(this["SideButton108TextLanguage3"]));
+            }
+            set {
+                this["SideButton108TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton108TextLanguage4 {
+            get {
+                return ((string)(this["SideButton108TextLanguage4"]));
+            }
+            set {
+                this["SideButton108TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton108TextLanguage5 {
+            get {
+                return ((string)(this["SideButton108TextLanguage5"]));
+            }
+            set {
+                this["SideButton108TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton108UrlLanguage1 {
+            get {
+                return ((string)(this["SideButton108UrlLanguage1"]));
+            }
+            set {
+                this["SideButton108UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton108UrlLanguage2 {
+            get {
+                return ((string)(this["SideButton108UrlLanguage2"]));
+            }
+            set {
+                this["SideButton108UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton108UrlLanguage3 {
+            get {
+                return ((string)(this["SideButton108UrlLanguage3"]));
+            }
+            set {
+                this["SideButton108UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton108UrlLanguage4 {
+            get {
+                return ((string)(this["SideButton108UrlLanguage4"]));
+            }
+            set {
+                this["SideButton108UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton108UrlLanguage5 {
+            get {
+                return ((string)(this["SideButton108UrlLanguage5"]));
+            }
+            set {
+                this["SideButton108UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton109TextLanguage1 {
+            get {
+                return ((string)(this["SideButton109TextLanguage1"]));
+            }
+            set {
+                this["SideButton109TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton109TextLanguage2 {
+            get {
+                return ((string)(this["SideButton109TextLanguage2"]));
+            }
+            set {
+                this["SideButton109TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton109TextLanguage3 {
+            get {
+                return ((string)(this["SideButton109TextLanguage3"]));
+            }
+            set {
+                this["SideButton109TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton109TextLanguage4 {
+            get {
+                return ((string)(this["SideButton109TextLanguage4"]));
+            }
+            set {
+                this["SideButton109TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton109TextLanguage5 {
+            get {
+                return ((string)(this["SideButton109TextLanguage5"]));
+            }
+            set {
+                this["SideButton109TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton109UrlLanguage1 {
+            get {
+                return ((string)(this["SideButton109UrlLanguage1"]));
+            }
+            set {
+                this["SideButton109UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton109UrlLanguage2 {
+            get {
+                return ((string)(this["SideButton109UrlLanguage2"]));
+            }
+            set {
+                this["SideButton109UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton109UrlLanguage3 {
+            get {
+                return ((string)(this["SideButton109UrlLanguage3"]));
+            }
+            set {
+                this["SideButton109UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton109UrlLanguage4 {
+            get {
+                return ((string)(this["SideButton109UrlLanguage4"]));
+            }
+            set {
+                this["SideButton109UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton109UrlLanguage5 {
+            get {
+                return ((string)(this["SideButton109UrlLanguage5"]));
+            }
+            set {
+                this["SideButton109UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton110TextLanguage1 {
+            get {
+                return ((string)(this["SideButton110TextLanguage1"]));
+            }
+            set {
+                this["SideButton110TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton110TextLanguage2 {
+            get {
+                return ((string)(this["SideButton110TextLanguage2"]));
+            }
+            set {
+                this["SideButton110TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton110TextLanguage3 {
+            get {
+                return ((string)(this["SideButton110TextLanguage3"]));
+            }
+            set {
+                this["SideButton110TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton110TextLanguage4 {
+            get {
+                return ((string)(this["SideButton110TextLanguage4"]));
+            }
+            set {
+                this["SideButton110TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton110TextLanguage5 {
+            get {
+                return ((string)(this["SideButton110TextLanguage5"]));
+            }
+            set {
+                this["SideButton110TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton110UrlLanguage1 {
+            get {
+                return ((string)(this["SideButton110UrlLanguage1"]));
+            }
+            set {
+                this["SideButton110UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton110UrlLanguage2 {
+            get {
+                return ((string)(this["SideButton110UrlLanguage2"]));
+            }
+            set {
+                this["SideButton110UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton110UrlLanguage3 {
+            get {
+                return ((string)(this["SideButton110UrlLanguage3"]));
+            }
+            set {
+                this["SideButton110UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton110UrlLanguage4 {
+            get {
+                return ((string)(this["SideButton110UrlLanguage4"]));
+            }
+            set {
+                this["SideButton110UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton110UrlLanguage5 {
+            get {
+                return ((string)(this["SideButton110UrlLanguage5"]));
+            }
+            set {
+                this["SideButton110UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://microsoft.com")]
+        public string SideButton201UrlLanguage1 {
+            get {
+                return ((string)(this["SideButton201UrlLanguage1"]));
+            }
+            set {
+                this["SideButton201UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://microsoft.com")]
+        public string SideButton201UrlLanguage2 {
+            get {
+                return ((string)(this["SideButton201UrlLanguage2"]));
+            }
+            set {
+                this["SideButton201UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://microsoft.com")]
+        public string SideButton201UrlLanguage3 {
+            get {
+                return ((string)(this["SideButton201UrlLanguage3"]));
+            }
+            set {
+                this["SideButton201UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://microsoft.com")]
+        public string SideButton201UrlLanguage4 {
+            get {
+                return ((string)(this["SideButton201UrlLanguage4"]));
+            }
+            set {
+                this["SideButton201UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://microsoft.com")]
+        public string SideButton201UrlLanguage5 {
+            get {
+                return ((string)(this["SideButton201UrlLanguage5"]));
+            }
+            set {
+                this["SideButton201UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://apple.com")]
+        public string SideButton202UrlLanguage1 {
+            get {
+                return ((string)(this["SideButton202UrlLanguage1"]));
+            }
+            set {
+                this["SideButton202UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://apple.com")]
+        public string SideButton202UrlLanguage2 {
+            get {
+                return ((string)(this["SideButton202UrlLanguage2"]));
+            }
+            set {
+                this["SideButton202UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://apple.com")]
+        public string SideButton202UrlLanguage3 {
+            get {
+                return ((string)(this["SideButton202UrlLanguage3"]));
+            }
+            set {
+                this["SideButton202UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://apple.com")]
+        public string SideButton202UrlLanguage4 {
+            get {
+                return ((string)(this["SideButton202UrlLanguage4"]));
+            }
+            set {
+                this["SideButton202UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://apple.com")]
+        public string SideButton202UrlLanguage5 {
+            get {
+                return ((string)(this["SideButton202UrlLanguage5"]));
+            }
+            set {
+                this["SideButton202UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://vimeo.com")]
+        public string SideButton203UrlLanguage1 {
+            get {
+                return ((string)(this["SideButton203UrlLanguage1"]));
+            }
+            set {
+                this["SideButton203UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://vimeo.com")]
+        public string SideButton203UrlLanguage2 {
+            get {
+                return ((string)(this["SideButton203UrlLanguage2"]));
+            }
+            set {
+                this["SideButton203UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://vimeo.com")]
+        public string SideButton203UrlLanguage3 {
+            get {
+                return ((string)(this["SideButton203UrlLanguage3"]));
+            }
+            set {
+                this["SideButton203UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://vimeo.com")]
+        public string SideButton203UrlLanguage4 {
+            get {
+                return ((string)(this["SideButton203UrlLanguage4"]));
+            }
+            set {
+                this["SideButton203UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://vimeo.com")]
+        public string SideButton203UrlLanguage5 {
+            get {
+                return ((string)(this["SideButton203UrlLanguage5"]));
+            }
+            set {
+                this["SideButton203UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("CNBC News")]
+        public string SideButton204TextLanguage2 {
+            get {
+                return ((string)(this["SideButton204TextLanguage2"]));
+            }
+            set {
+                this["SideButton204TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("CNBC News")]
+        public string SideButton204TextLanguage3 {
+            get {
+                return ((string)(this["SideButton204TextLanguage3"]));
+            }
+            set {
+                this["SideButton204TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("CNBC News")]
+        public string SideButton204TextLanguage4 {
+            get {
+                return ((string)(this["SideButton204TextLanguage4"]));
+            }
+            set {
+                this["SideButton204TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("CNBC News")]
+        public string SideButton204TextLanguage5 {
+            get {
+                return ((string)(this["SideButton204TextLanguage5"]));
+            }
+            set {
+                this["SideButton204TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://cnbc.com")]
+        public string SideButton204UrlLanguage1 {
+            get {
+                return ((string)(this["SideButton204UrlLanguage1"]));
+            }
+            set {
+                this["SideButton204UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://cnbc.com")]
+        public string SideButton204UrlLanguage2 {
+            get {
+                return ((string)(this["SideButton204UrlLanguage2"]));
+            }
+            set {
+                this["SideButton204UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://cnbc.com")]
+        public string SideButton204UrlLanguage3 {
+            get {
+                return ((string)(this["SideButton204UrlLanguage3"]));
+            }
+            set {
+                this["SideButton204UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://cnbc.com")]
+        public string SideButton204UrlLanguage4 {
+            get {
+                return ((string)(this["SideButton204UrlLanguage4"]));
+            }
+            set {
+                this["SideButton204UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://cnbc.com")]
+        public string SideButton204UrlLanguage5 {
+            get {
+                return ((string)(this["SideButton204UrlLanguage5"]));
+            }
+            set {
+                this["SideButton204UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton205TextLanguage1 {
+            get {
+                return ((string)(this["SideButton205TextLanguage1"]));
+            }
+            set {
+                this["SideButton205TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton205TextLanguage2 {
+            get {
+                return ((string)(this["SideButton205TextLanguage2"]));
+            }
+            set {
+                this["SideButton205TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton205TextLanguage3 {
+            get {
+                return ((string)(this["SideButton205TextLanguage3"]));
+            }
+            set {
+                this["SideButton205TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton205TextLanguage4 {
+            get {
+                return ((string)(this["SideButton205TextLanguage4"]));
+            }
+            set {
+                this["SideButton205TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton205TextLanguage5 {
+            get {
+                return ((string)(this["SideButton205TextLanguage5"]));
+            }
+            set {
+                this["SideButton205TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton205UrlLanguage1 {
+            get {
+                return ((string)(this["SideButton205UrlLanguage1"]));
+            }
+            set {
+                this["SideButton205UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton205UrlLanguage2 {
+            get {
+                return ((string)(this["SideButton205UrlLanguage2"]));
+            }
+            set {
+                this["SideButton205UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton205UrlLanguage3 {
+            get {
+                return ((string)(this["SideButton205UrlLanguage3"]));
+            }
+            set {
+                this["SideButton205UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton205UrlLanguage4 {
+            get {
+                return ((string)(this["SideButton205UrlLanguage4"]));
+            }
+            set {
+                this["SideButton205UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton205UrlLanguage5 {
+            get {
+                return ((string)(this["SideButton205UrlLanguage5"]));
+            }
+            set {
+                this["SideButton205UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton206TextLanguage1 {
+            get {
+                return ((string)(this["SideButton206TextLanguage1"]));
+            }
+            set {
+                this["SideButton206TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton206TextLanguage2 {
+            get {
+                return ((string)(this["SideButton206TextLanguage2"]));
+            }
+            set {
+                this["SideButton206TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton206TextLanguage3 {
+            get {
+                return ((string)(this["SideButton206TextLanguage3"]));
+            }
+            set {
+                this["SideButton206TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton206TextLanguage4 {
+            get {
+                return ((string)(this["SideButton206TextLanguage4"]));
+            }
+            set {
+                this["SideButton206TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton206TextLanguage5 {
+            get {
+                return ((string)(this["SideButton206TextLanguage5"]));
+            }
+            set {
+                this["SideButton206TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton206UrlLanguage1 {
+            get {
+                return ((string)(this["SideButton206UrlLanguage1"]));
+            }
+            set {
+                this["SideButton206UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton206UrlLanguage2 {
+            get {
+                return ((string)(this["SideButton206UrlLanguage2"]));
+            }
+            set {
+                this["SideButton206UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton206UrlLanguage3 {
+            get {
+                return ((string)(this["SideButton206UrlLanguage3"]));
+            }
+            set {
+                this["SideButton206UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton206UrlLanguage4 {
+            get {
+                return ((string)(this["SideButton206UrlLanguage4"]));
+            }
+            set {
+                this["SideButton206UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton206UrlLanguage5 {
+            get {
+                return ((string)(this["SideButton206UrlLanguage5"]));
+            }
+            set {
+                this["SideButton206UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton207TextLanguage1 {
+            get {
+                return ((string)(this["SideButton207TextLanguage1"]));
+            }
+            set {
+                this["SideButton207TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton207TextLanguage2 {
+            get {
+                return ((string)(this["SideButton207TextLanguage2"]));
+            }
+            set {
+                this["SideButton207TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton207TextLanguage3 {
+            get {
+                return ((string)(this["SideButton207TextLanguage3"]));
+            }
+            set {
+                this["SideButton207TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton207TextLanguage4 {
+            get {
+                return ((string)(this["SideButton207TextLanguage4"]));
+            }
+            set {
+                this["SideButton207TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton207TextLanguage5 {
+            get {
+                return ((string)(this["SideButton207TextLanguage5"]));
+            }
+            set {
+                this["SideButton207TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton207UrlLanguage1 {
+            get {
+                return ((string)(this["SideButton207UrlLanguage1"]));
+            }
+            set {
+                this["SideButton207UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton207UrlLanguage2 {
+            get {
+                return ((string)(this["SideButton207UrlLanguage2"]));
+            }
+            set {
+                this["SideButton207UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton207UrlLanguage3 {
+            get {
+                return ((string)(this["SideButton207UrlLanguage3"]));
+            }
+            set {
+                this["SideButton207UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton207UrlLanguage4 {
+            get {
+                return ((string)(this["SideButton207UrlLanguage4"]));
+            }
+            set {
+                this["SideButton207UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton207UrlLanguage5 {
+            get {
+                return ((string)(this["SideButton207UrlLanguage5"]));
+            }
+            set {
+                this["SideButton207UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton208TextLanguage1 {
+            get {
+                return ((string)(this["SideButton208TextLanguage1"]));
+            }
+            set {
+                this["SideButton208TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton208TextLanguage2 {
+            get {
+                return ((string)(this["SideButton208TextLanguage2"]));
+            }
+            set {
+                this["SideButton208TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton208TextLanguage3 {
+            get {
+                return ((string)(this["SideButton208TextLanguage3"]));
+            }
+            set {
+                this["SideButton208TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton208TextLanguage4 {
+            get {
+                return ((string)(this["SideButton208TextLanguage4"]));
+            }
+            set {
+                this["SideButton208TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton208TextLanguage5 {
+            get {
+                return ((string)(this["SideButton208TextLanguage5"]));
+            }
+            set {
+                this["SideButton208TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton208UrlLanguage1 {
+            get {
+                return ((string)(this["SideButton208UrlLanguage1"]));
+            }
+            set {
+                this["SideButton208UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton208UrlLanguage2 {
+            get {
+                return ((string)(this["SideButton208UrlLanguage2"]));
+            }
+            set {
+                this["SideButton208UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton208UrlLanguage3 {
+            get {
+                return ((string)(this["SideButton208UrlLanguage3"]));
+            }
+            set {
+                this["SideButton208UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton208UrlLanguage4 {
+            get {
+                return ((string)(this["SideButton208UrlLanguage4"]));
+            }
+            set {
+                this["SideButton208UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton208UrlLanguage5 {
+            get {
+                return ((string)(this["SideButton208UrlLanguage5"]));
+            }
+            set {
+                this["SideButton208UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton209TextLanguage1 {
+            get {
+                return ((string)(this["SideButton209TextLanguage1"]));
+            }
+            set {
+                this["SideButton209TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton209TextLanguage2 {
+            get {
+                return ((string)(this["SideButton209TextLanguage2"]));
+            }
+            set {
+                this["SideButton209TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton209TextLanguage3 {
+            get {
+                return ((string)(this["SideButton209TextLanguage3"]));
+            }
+            set {
+                this["SideButton209TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton209TextLanguage4 {
+            get {
+                return ((string)(this["SideButton209TextLanguage4"]));
+            }
+            set {
+                this["SideButton209TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton209TextLanguage5 {
+            get {
+                return ((string)(this["SideButton209TextLanguage5"]));
+            }
+            set {
+                this["SideButton209TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton209UrlLanguage1 {
+            get {
+                return ((string)(this["SideButton209UrlLanguage1"]));
+            }
+            set {
+                this["SideButton209UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton209UrlLanguage2 {
+            get {
+                return ((string)(this["SideButton209UrlLanguage2"]));
+            }
+            set {
+                this["SideButton209UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton209UrlLanguage3 {
+            get {
+                return ((string)(this["SideButton209UrlLanguage3"]));
+            }
+            set {
+                this["SideButton209UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton209UrlLanguage4 {
+            get {
+                return ((string)(this["SideButton209UrlLanguage4"]));
+            }
+            set {
+                this["SideButton209UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton209UrlLanguage5 {
+            get {
+                return ((string)(this["SideButton209UrlLanguage5"]));
+            }
+            set {
+                this["SideButton209UrlLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton210TextLanguage1 {
+            get {
+                return ((string)(this["SideButton210TextLanguage1"]));
+            }
+            set {
+                this["SideButton210TextLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton210TextLanguage2 {
+            get {
+                return ((string)(this["SideButton210TextLanguage2"]));
+            }
+            set {
+                this["SideButton210TextLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton210TextLanguage3 {
+            get {
+                return ((string)(this["SideButton210TextLanguage3"]));
+            }
+            set {
+                this["SideButton210TextLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton210TextLanguage4 {
+            get {
+                return ((string)(this["SideButton210TextLanguage4"]));
+            }
+            set {
+                this["SideButton210TextLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton210TextLanguage5 {
+            get {
+                return ((string)(this["SideButton210TextLanguage5"]));
+            }
+            set {
+                this["SideButton210TextLanguage5"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton210UrlLanguage1 {
+            get {
+                return ((string)(this["SideButton210UrlLanguage1"]));
+            }
+            set {
+                this["SideButton210UrlLanguage1"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton210UrlLanguage2 {
+            get {
+                return ((string)(this["SideButton210UrlLanguage2"]));
+            }
+            set {
+                this["SideButton210UrlLanguage2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton210UrlLanguage3 {
+            get {
+                return ((string)(this["SideButton210UrlLanguage3"]));
+            }
+            set {
+                this["SideButton210UrlLanguage3"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton210UrlLanguage4 {
+            get {
+                return ((string)(this["SideButton210UrlLanguage4"]));
+            }
+            set {
+                this["SideButton210UrlLanguage4"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SideButton210UrlLanguage5 {
+            get {
+                return ((string)(this["SideButton210UrlLanguage5"]));
+            }
+            set {
+                this["SideButton210UrlLanguage5"] = value;
+            }
+        }
     }
 }
