@@ -272,7 +272,7 @@ namespace DalbeTec
                 });
             }
 
-            return Colors.Black;
+            return Brushes.Black;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)

@@ -145,11 +145,14 @@ namespace DalbeTec
             }
             else if (Properties.Settings.Default.InactivityTimeoutEnabled && idleTimeInMilliseconds > Properties.Settings.Default.InactivityTimeoutSeconds * 1000 - 500 && idleTimeInMilliseconds < Properties.Settings.Default.InactivityTimeoutSeconds * 1000 + 500)
             {
-                if (mainWebControl != null && !mainWebControl.IsCrashed && mainWebControl.IsLive && mainWebControl.Zoom != 100)
+                if (mainWebControl != null && !mainWebControl.IsCrashed && mainWebControl.IsLive)
                 {
-                    mainWebControl.Zoom = 100;
+                    if (mainWebControl.Zoom != 100)
+                    {
+                        mainWebControl.Zoom = 100;
+                    }
+                    mainWebControl.ExecuteJavascript("window.scrollTo(0,0);");
                 }
-                mainWebControl.ExecuteJavascript("window.scrollTo(0,0);");
                 if (Properties.Settings.Default.KeyboardButtonsDisplayed)
                 {
                     // Hide the keyboard
@@ -162,7 +165,11 @@ namespace DalbeTec
 
         private void CreateWebSessionAndWebControl()
         {
-            // Initialize a watchdog timer
+            // Initialize a watchdog timer, stopping the one of a previous reset
+            if (timeoutLoadingHomePageDispatcherTimer != null)
+            {
+                timeoutLoadingHomePageDispatcherTimer.Stop();
+            }
             timeoutLoadingHomePageDispatcherTimer = new DispatcherTimer() { Interval = TimeSpan.FromSeconds(300) };
             timeoutLoadingHomePageDispatcherTimer.Tick += (sender, e) =>
             {
