@@ -92,7 +92,7 @@ namespace DalbeTec
                         // out by the spacing, so spacing 10 gives (-2,-12,-2,-2).
                         leftPosition = -2;
                         rightPosition = -2;
-                        topPosition = -2 - (double)value;
+                        topPosition = -2 - spacing;
                         bottomPosition = -2;
                         break;
                     default:
@@ -125,14 +125,14 @@ namespace DalbeTec
         /// </summary>
         public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
-            double average = 0.0, averageWidth = 0.0;
+            double percentOfHeight = 0.0, percentOfWidth = 0.0;
             double[] numbers = new double[4];
             if (values.Length == 2 && values[0] != null && values[0] is double &&
                 values[1] != null && values[1] is double &&
                 parameter != null)
             {
-                average = ((double)values[0]) / 100;
-                averageWidth = ((double)values[1]) / 100;
+                percentOfHeight = ((double)values[0]) / 100;
+                percentOfWidth = ((double)values[1]) / 100;
 
                 string[] parameterText = parameter.ToString().Split(',');
 
@@ -144,8 +144,8 @@ namespace DalbeTec
                     numbers[i] = Double.Parse(parameterText[i]);
                 }
             }
-            return new Thickness(numbers[0] * averageWidth, numbers[1] * average,
-                                 numbers[2] * averageWidth, numbers[3] * average);
+            return new Thickness(numbers[0] * percentOfWidth, numbers[1] * percentOfHeight,
+                                 numbers[2] * percentOfWidth, numbers[3] * percentOfHeight);
         }
         public object[] ConvertBack(object value, Type[] targetTypes, object parameter, CultureInfo culture)
         {
@@ -250,15 +250,15 @@ namespace DalbeTec
                 Color startColor = (Color)value;
 
                 // Calcul supérieur.
-                double background = 0.09; // grossissement en pourcentage.
+                double lightening = 0.09; // grossissement en pourcentage.
 
                 // Each colour channel is raised by 9% of 255 (22.95), capped at 255 and then
                 // truncated to a byte, while alpha is kept. R 100 becomes 122 and R 240 becomes
                 // 255.
                 Color endColor = Color.FromArgb(startColor.A,
-                    (byte)Math.Min(255, startColor.R + (255 * background)),
-                    (byte)Math.Min(255, startColor.G + (255 * background)),
-                    (byte)Math.Min(255, startColor.B + (255 * background)));
+                    (byte)Math.Min(255, startColor.R + (255 * lightening)),
+                    (byte)Math.Min(255, startColor.G + (255 * lightening)),
+                    (byte)Math.Min(255, startColor.B + (255 * lightening)));
 
                 return (new LinearGradientBrush
                 {

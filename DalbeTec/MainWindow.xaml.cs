@@ -912,8 +912,8 @@ namespace DalbeTec
         private void ShowKeyboardButton_Click(object sender, RoutedEventArgs e)
         {
             // Building the executable's path
-            string tempString = Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName;
-            Process.Start(new ProcessStartInfo() { FileName = Path.Combine(Directory.GetParent(tempString).ToString(), "KeyboardExecuter.exe"), WindowStyle = ProcessWindowStyle.Hidden });
+            string assemblyPath = Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName;
+            Process.Start(new ProcessStartInfo() { FileName = Path.Combine(Directory.GetParent(assemblyPath).ToString(), "KeyboardExecuter.exe"), WindowStyle = ProcessWindowStyle.Hidden });
         }
 
         private void HideKeyboardButton_Click(object sender, RoutedEventArgs e)
@@ -1115,15 +1115,13 @@ namespace DalbeTec
             lastInputInfo.cbSize = (uint)Marshal.SizeOf(lastInputInfo);
             lastInputInfo.dwTime = 0;
 
-            int idleTime = 0;
             // Get ticks since last Input event
             int envTicks = Environment.TickCount;
 
             // Obtain last Input event ticks
             if (NativeMethods.GetLastInputInfo(ref lastInputInfo))
             {
-                idleTime = envTicks - (int)lastInputInfo.dwTime;
-                return idleTime;
+                return envTicks - (int)lastInputInfo.dwTime;
             }
             else
             {
